@@ -1,0 +1,9 @@
+namespace Dalmerel.InfiniteGpu.Desktop.Services
+{
+    public enum ExecutionProviderDevice
+    {
+        Cpu,
+        Gpu,
+        Npu
+    }
+}

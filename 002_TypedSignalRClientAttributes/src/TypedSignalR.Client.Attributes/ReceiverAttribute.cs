@@ -1,0 +1,9 @@
+using System;
+
+namespace TypedSignalR.Client
+{
+    [AttributeUsage(AttributeTargets.Interface)]
+    public class ReceiverAttribute : Attribute
+    {
+    }
+}
