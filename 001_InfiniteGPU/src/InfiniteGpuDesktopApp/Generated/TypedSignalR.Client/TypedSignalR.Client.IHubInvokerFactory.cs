@@ -1,0 +1,6 @@
+namespace TypedSignalR.Client
+{
+    internal interface IHubInvokerFactory
+    {
+    }
+}
