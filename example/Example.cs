@@ -1,4 +1,4 @@
-#:project ../001_InfiniteGPU/src/InfiniteGPU/Dalmerel.InfiniteGpu.Desktop
+#:project ../src/Dalmerel.InfiniteGpu.Desktop
 using System;
 using Dalmerel.InfiniteGpu.Desktop.Constants;
 using Dalmerel.InfiniteGpu.Desktop.Services;
