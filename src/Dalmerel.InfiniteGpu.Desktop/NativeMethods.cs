@@ -5,13 +5,4 @@ namespace Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS
         [System.Runtime.InteropServices.DllImport("Microsoft.WindowsAppRuntime.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode, ExactSpelling = true, EntryPoint = "WindowsAppRuntime_EnsureIsLoaded")]
         internal static extern int WindowsAppRuntime_EnsureIsLoaded();
     }
-
-    internal static class WindowsAppRuntimeInitializer
-    {
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void EnsureIsLoaded()
-        {
-            NativeMethods.WindowsAppRuntime_EnsureIsLoaded();
-        }
-    }
 }
